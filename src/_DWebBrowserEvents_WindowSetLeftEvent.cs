@@ -1,0 +1,10 @@
+namespace AxXtremeSuiteControls
+{
+    /// <summary>
+    /// Carries the requested left position.
+    /// </summary>
+    public class _DWebBrowserEvents_WindowSetLeftEvent
+    {
+        public int left;
+    }
+}
